@@ -125,9 +125,8 @@ namespace Simplenum
 			form.a1.Top = form.rac2.Top - form.a1.Height;
 			Tick(form.Timer1, 1);
 			Assert.Equal(form.rac2.Top - form.a1.Height + 1, form.a1.Top);
-			form.Right1.PerformClick();
-			form.Right1.PerformClick();
-			form.Right1.PerformClick();
+			for (int i = 0; i < 3; i++)
+				form.Right1.PerformClick();
 			form.a1.Top = form.rac2.Top - form.a1.Height;
 			Tick(form.Timer1, 1);
 			Assert.Equal(form.rac2.Top - form.a1.Height + 1, form.a1.Top);
