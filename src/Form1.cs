@@ -1295,8 +1295,9 @@ namespace Simplenum
 				this.a16.Visible = false;
 				total = total + 1;
 			}
-			if (total == 12 & bad == 0)
+			if (total >= 12 & bad == 0)
 			{
+				total = 12;
 				this.a1.Visible = true;
 				this.a1.Top = 32;
 				this.a2.Visible = true;
@@ -1349,6 +1350,57 @@ namespace Simplenum
 		private void Button2_Click(object sender, System.EventArgs e)
 		{
 			Timer1.Enabled = true;
+			Timer2.Enabled = true;
+			total = 0;
+			bad = 0;
+			counter = 0;
+			this.a1.Visible = true;
+			this.a1.Top = 32;
+			this.a2.Visible = true;
+			this.a2.Top = 120;
+			this.a2.Image = cok.Image;
+			this.a3.Visible = true;
+			this.a3.Top = 88;
+			this.a3.Image = cok.Image;
+			this.a4.Visible = true;
+			this.a4.Top = 8;
+			this.a4.Image = cok.Image;
+			this.a5.Visible = true;
+			this.a5.Top = 88;
+			this.a5.Image = cok.Image;
+			this.a6.Visible = true;
+			this.a6.Top = 176;
+			this.a6.Image = cok.Image;
+			this.a7.Visible = true;
+			this.a7.Top = 144;
+			this.a7.Image = cok.Image;
+			this.a8.Visible = true;
+			this.a8.Top = 64;
+			this.a8.Image = cok.Image;
+			this.a9.Visible = true;
+			this.a9.Top = 144;
+			this.a9.Image = cok.Image;
+			this.a10.Visible = true;
+			this.a10.Top = 232;
+			this.a10.Image = cok.Image;
+			this.a11.Visible = true;
+			this.a11.Top = 200;
+			this.a11.Image = cok.Image;
+			this.a12.Visible = true;
+			this.a12.Top = 120;
+			this.a12.Image = cok.Image;
+			this.a13.Visible = true;
+			this.a13.Top = 200;
+			this.a13.Image = cok.Image;
+			this.a14.Visible = true;
+			this.a14.Top = 288;
+			this.a14.Image = cok.Image;
+			this.a15.Visible = true;
+			this.a15.Top = 256;
+			this.a15.Image = cok.Image;
+			this.a16.Visible = true;
+			this.a16.Top = 176;
+			this.a16.Image = cok.Image;
 			this.a1.Image = gob.Image;
 			gobl = 1;
 			b1 = 1;
@@ -1535,11 +1587,19 @@ namespace Simplenum
 					gobl = 1;
 					break;
 			}
-				if (total == 16)
+			if (total == 16)
+			{
+				Timer1.Enabled = false;
+				Timer2.Enabled = false;
 				Interaction.MsgBox("You Lose!");
+			}
 			
 			if (counter == 150)
+			{
+				Timer1.Enabled = false;
+				Timer2.Enabled = false;
 				Interaction.MsgBox("You Win");
+			}
 			score.Text = Conversions.ToString(counter);
 		}
 	}

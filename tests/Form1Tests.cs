@@ -149,6 +149,25 @@ namespace Simplenum
 		}
 
 		[Fact]
+		public void BoardIsSetWhenTwoCookiesTakeTheEatenCountPastTwelve()
+		{
+			form.Button2.PerformClick();
+			//With the spoon out of reach, a3 and a5 are eaten on one tick: eleven to thirteen.
+			form.Left1.PerformClick();
+			Tick(form.Timer1, form.mouth.Top + 40 - form.a3.Top);
+			Assert.Equal(new int[] { 32, 120, 88, 8 }, new int[] { form.a1.Top, form.a2.Top, form.a3.Top, form.a4.Top });
+			for (int i = 1; i <= 16; i++)
+				Assert.Equal(i <= 4, Cookie(i).Visible);
+			//a4 is the last of the four to fall: the game is lost with it, not before.
+			Tick(form.Timer1, form.mouth.Top + 39 - form.a4.Top);
+			Tick(form.Timer2, 1);
+			Assert.Empty(messages);
+			Tick(form.Timer1, 1);
+			Tick(form.Timer2, 1);
+			Assert.Equal(new string[] { "You Lose!" }, messages);
+		}
+
+		[Fact]
 		public void GoblinHopsToTheNextCookieAndScores()
 		{
 			form.Button2.PerformClick();
@@ -179,8 +198,11 @@ namespace Simplenum
 		}
 
 		[Fact]
-		public void YouLoseWhenAllCookiesAreEaten()
+		public void YouLoseWhenAllCookiesAreEatenAndStartBeginsAgain()
 		{
+			int[] tops = new int[17];
+			for (int i = 1; i <= 16; i++)
+				tops[i] = Cookie(i).Top;
 			form.Button2.PerformClick();
 			//a4 is the twelfth cookie eaten: a1 to a4 are back, and a1, turned back by the spoon, is rising.
 			Tick(form.Timer1, form.mouth.Top + 40 - form.a4.Top);
@@ -192,6 +214,22 @@ namespace Simplenum
 			Tick(form.Timer1, 1);
 			Tick(form.Timer2, 1);
 			Assert.Equal(new string[] { "You Lose!" }, messages);
+			Assert.False(form.Timer1.Enabled);
+			Assert.False(form.Timer2.Enabled);
+			form.Button2.PerformClick();
+			Assert.True(form.Timer2.Enabled);
+			for (int i = 1; i <= 16; i++)
+			{
+				Assert.True(Cookie(i).Visible);
+				Assert.Equal(tops[i], Cookie(i).Top);
+			}
+			Assert.Same(form.cok.Image, form.a2.Image);
+			Tick(form.Timer2, 1);
+			Assert.Single(messages);
+			Assert.Equal("1", form.score.Text);
+			//The spoon is still out of reach: the board is set again when a3 and a5 are eaten.
+			Tick(form.Timer1, form.mouth.Top + 40 - form.a3.Top);
+			Assert.Equal(8, form.a4.Top);
 		}
 	}
 }
