@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.CompilerServices;
 namespace Simplenum
 {
 	public class Form1 : System.Windows.Forms.Form
@@ -1600,7 +1599,7 @@ namespace Simplenum
 				Timer2.Enabled = false;
 				Interaction.MsgBox("You Win");
 			}
-			score.Text = Conversions.ToString(counter);
+			score.Text = counter.ToString();
 		}
 	}
 	
